@@ -83,6 +83,7 @@
 <input type="hidden" id="hdnguest" runat="server" /></p>
 <p><label for="txt1stassistant">1st assistant</label> <input type="text" id="txt1stassistant" runat="server" /></p>
 </div>
+<p><input type="submit" value="Submit" /></p>
 </form>
 </body>
 </html>
