@@ -59,8 +59,8 @@ public partial class OP_ParameterSettings : System.Web.UI.Page
     /// <summary>
     /// The bill, OP bill, record, sticker and barcode printer settings follow one pattern: a print
     /// check box, then a port and forward and backward skip text inputs, then a pre-print check
-    /// box. Sticker has no port and barcode has no skip inputs, so loops over these groups cannot
-    /// assume every member exists.
+    /// box. Sticker has no port, and barcode has neither skip inputs nor a pre-print check box, so
+    /// loops over these groups cannot assume every member exists.
     /// </summary>
     protected virtual System.Web.UI.HtmlControls.HtmlInputCheckBox chkbillprint { get; set; }
     protected virtual System.Web.UI.HtmlControls.HtmlInputText txtbillport { get; set; }
